@@ -13,9 +13,9 @@ namespace com.dalrodor.gsmviewlog
     public partial class GSMViewLog : Form
     {
         private GSMSystem objGSMSystem = null;
-        private GSMDevice objGSMDevice = null;
+        internal GSMDevice objGSMDevice = null;
         private MEIInfo objMEIInfo = null;
-        private GSMLogReadWrite objGSMLogs = null;
+        internal GSMLogReadWrite objGSMLogs = null;
         private SignalStrengthThread objSignalStrengthThread = null;
         private DeviceInformation objDeviceInformation = null;
         public GSMViewLog()
