@@ -11,23 +11,21 @@ namespace com.dalrodor.gsmviewlog.tests
         [Fact]
         public void StartsDisconnectedWhenNoDeviceAnswers()
         {
-            UsePort(FreePort());
-            using (GSMViewLog form = Open())
+            WithForm(form =>
             {
                 Assert.Equal("Connect", Field<ButtonItem>(form, "btnConnect").Text);
                 Assert.True(Field<ButtonItem>(form, "btnViewLogs").Enabled);
                 foreach (string name in new[] { "btnClearMemory", "btnDownloadlog", "btnPhoneInfo", "btnAlertInfo", "btnAlarmInfo", "btnPDFReports" })
                     Assert.False(Field<ButtonItem>(form, name).Enabled, name);
                 Assert.Empty(form.leftPanel.Controls);
-            }
+            });
         }
 
         [Fact]
         public void AddedUserLogsInAndWrongPasswordClosesTheProgram()
         {
             File.Delete(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "AuditTrail.xml"));
-            UsePort(FreePort());
-            using (GSMViewLog form = Open())
+            WithForm(form =>
             {
                 Drive(() => Call(form, "usersToolStripMenuItem_Click"), users => { Fill(users, "operator", "secret"); Press(users, "Add"); }, users => users.Close());
                 Drive(() => Call(form, "auditTrailControl"), login => { Fill(login, "operator", "secret"); Press(login, "OK"); });
@@ -35,7 +33,7 @@ namespace com.dalrodor.gsmviewlog.tests
                 var titles = Drive(() => Call(form, "auditTrailControl"), login => { Fill(login, "operator", "wrong"); Press(login, "OK"); }, message => message.Close(), login => login.Close());
                 Assert.Equal(new[] { "Login", "Login", "Login" }, titles);
                 Assert.True(form.IsDisposed);
-            }
+            });
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
@@ -13,8 +12,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 namespace com.dalrodor.gsmviewlog.tests
 {
-    /// <summary>The device stand-in on a free port with a fresh copy of the sample state; the
-    /// program's App.config address points at it.</summary>
+    /// <summary>The device stand-in at the tests' device address, with a fresh copy of the sample state. While
+    /// none runs, nothing answers there.</summary>
     sealed class DeviceStandIn : IDisposable
     {
         public readonly string StateFile = Path.GetTempFileName();
@@ -23,8 +22,9 @@ namespace com.dalrodor.gsmviewlog.tests
         public DeviceStandIn()
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device-state.txt"), StateFile, true);
-            listener = Device.Start(0, StateFile);
-            Harness.UsePort(((IPEndPoint)listener.LocalEndpoint).Port);
+            // Mono reads the configuration once, at the start: the port in the tests' App.config
+            // stays, and only the stand-in comes and goes.
+            listener = Device.Start(int.Parse(ConfigurationManager.AppSettings["DevicePort"]), StateFile);
         }
 
         public void Dispose()
@@ -35,46 +35,44 @@ namespace com.dalrodor.gsmviewlog.tests
 
     static class Harness
     {
-        /// <summary>Points the device address in the configuration at this machine's port.</summary>
-        public static void UsePort(int port)
-        {
-            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
-                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Remove("DeviceHost");
-            config.AppSettings.Settings.Remove("DevicePort");
-            config.AppSettings.Settings.Add("DeviceHost", "127.0.0.1");
-            config.AppSettings.Settings.Add("DevicePort", port.ToString());
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
-        }
-
-        /// <summary>A port that nothing listens on.</summary>
-        public static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            listener.Stop();
-            return ((IPEndPoint)listener.LocalEndpoint).Port;
-        }
-
-        /// <summary>The main form, shown and loaded as the program starts it.</summary>
-        public static GSMViewLog Open()
+        /// <summary>Runs test on the main form, shown and loaded as the program starts it, and
+        /// closes the form after it.</summary>
+        public static void WithForm(Action<GSMViewLog> test)
         {
             GSMViewLog form = new GSMViewLog();
             form.Show();
             Application.DoEvents();
-            return form;
+            try
+            {
+                test(form);
+            }
+            finally
+            {
+                if (!form.IsDisposed)
+                    form.Close();
+            }
+        }
+
+        private const BindingFlags Declared = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
+
+        /// <summary>A member of the owner's class or of the nearest base class that has it.</summary>
+        private static T Find<T>(object owner, Func<Type, T> find) where T : class
+        {
+            Type type = owner.GetType();
+            while (find(type) == null)
+                type = type.BaseType;
+            return find(type);
         }
 
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            return (T)Find(owner, type => type.GetField(name, Declared)).GetValue(owner);
         }
 
         /// <summary>Calls a private method: an event handler gets (null, EventArgs.Empty).</summary>
         public static void Call(object owner, string name)
         {
-            MethodInfo method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo method = Find(owner, type => type.GetMethod(name, Declared));
             method.Invoke(owner, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 

@@ -29,6 +29,8 @@ public static class Device
     public static TcpListener Start(int port, string stateFile)
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+        // The port can be taken again at once when the stand-in is started anew.
+        listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         listener.Start();
         Run(delegate
         {
