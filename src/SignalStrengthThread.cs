@@ -9,7 +9,7 @@ namespace com.dalrodor.gsmviewlog
     /// </summary>
     public class SignalStrengthThread
     {
-        public const int Interval = 2000;
+        private const int Interval = 2000;
         private readonly GSMViewLog form;
         private readonly GSMDevice device;
         private readonly Thread thread;

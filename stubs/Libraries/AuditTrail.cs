@@ -192,10 +192,11 @@ namespace AuditTrail
     {
         public UpdateConfiguration() : base("Configuration")
         {
-            Grid("Configuration", false);
+            DataGridView grid = Grid("Configuration", false);
             Command("Save", delegate
             {
-                Validate();
+                grid.EndEdit();
+                BindingContext[grid.DataSource].EndCurrentEdit();
                 Audit("", "configuration saved");
                 DialogResult = DialogResult.OK;
             });
