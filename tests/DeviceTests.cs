@@ -28,7 +28,7 @@ namespace com.dalrodor.gsmviewlog.tests
                 Assert.Equal("Connect", Field<ButtonItem>(form, "btnConnect").Text);
                 Assert.Equal("00.00 %", label.Text);
                 Assert.Equal("", Field<LabelX>(form.leftPanel.Controls[0], "lblModel").Text);
-                Assert.False(Field<SignalStrengthThread>(form, "objSignalStrengthThread") != null);
+                Assert.Null(Field<SignalStrengthThread>(form, "objSignalStrengthThread"));
                 Call(form, "btnConnect_Click");
                 Assert.Equal("Disconnect", Field<ButtonItem>(form, "btnConnect").Text);
                 Assert.True(Field<SignalStrengthThread>(form, "objSignalStrengthThread").IsAlive());

@@ -1,6 +1,4 @@
 using System.IO;
-using System.Linq;
-using AuditTrail;
 using DevComponents.DotNetBar;
 using Xunit;
 using static com.dalrodor.gsmviewlog.tests.Harness;
