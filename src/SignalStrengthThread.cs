@@ -19,7 +19,7 @@ namespace com.dalrodor.gsmviewlog
         {
             this.form = form;
             this.device = device;
-            thread = new Thread(Run) { IsBackground = true, Name = "SignalStrength" };
+            thread = new Thread(Run) { IsBackground = true };
         }
 
         public void Start()

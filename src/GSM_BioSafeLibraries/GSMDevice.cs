@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -49,8 +48,6 @@ namespace com.dalrodor.GSM_BioSafeLibraries
         {
             lock (this)
             {
-                if (!IsConnected())
-                    throw new InvalidOperationException("The device is not connected.");
                 writer.WriteLine(command);
                 foreach (string line in data ?? new string[0])
                     writer.WriteLine(line);

@@ -13,7 +13,6 @@ namespace com.dalrodor.GSM_BioSafeLibraries
         /// <summary>False when nothing answers at the device's address.</summary>
         public bool Connect()
         {
-            Disconnect();
             TcpClient link = new TcpClient();
             try
             {
