@@ -190,8 +190,9 @@ namespace com.dalrodor.gsmviewlog
                         // Reports are enabled only once a log panel is loaded. UpdateMenu disables
                         // them again on every refresh.
                         btnPDFReports.Enabled = true;
-                    }catch(Exception)
+                    }catch(Exception ex)
                     {
+                        MessageBox.Show("Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                 }
@@ -218,14 +219,15 @@ namespace com.dalrodor.gsmviewlog
                         centrePanel.Controls.Add(downloadLog);
                         btnPDFReports.Enabled = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                 }
             }
         }
-        private void btnClearMemory_Click(object sender, EventArgs e)
+        private async void btnClearMemory_Click(object sender, EventArgs e)
         {
             centrePanel.Controls.Clear();
             // Created before the question but shown only after Yes; finally closes it on every Yes
@@ -249,9 +251,9 @@ namespace com.dalrodor.gsmviewlog
                 objGSMDevice.SetClearMemmory();
                 while (sStatus != 0)
                 {
-                    // Sleeps on the UI thread, so the window does not respond for the whole clear.
-                    // Each poll adds 20 s.
-                    System.Threading.Thread.Sleep(20000);
+                    // Waits without blocking the UI thread, so the window responds during the
+                    // clear. Each poll adds 20 s.
+                    await System.Threading.Tasks.Task.Delay(20000);
                     sStatus = objGSMDevice.GetMemoryStatus();
                     Console.WriteLine("Memory Status : " + sStatus);
                 }

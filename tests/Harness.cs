@@ -78,7 +78,7 @@ namespace com.dalrodor.gsmviewlog.tests
 
         public static void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 200 && !condition(); i++)
+            for (int i = 0; i < 600 && !condition(); i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
@@ -88,7 +88,7 @@ namespace com.dalrodor.gsmviewlog.tests
 
         /// <summary>
         /// Calls action; while it waits in dialogs and message boxes, each step in turn gets the
-        /// newest visible form. Returns the titles of the forms the steps got.
+        /// newest visible modal form. Returns the titles of the forms the steps got.
         /// </summary>
         public static List<string> Drive(Action action, params Action<Form>[] steps)
         {
@@ -97,9 +97,9 @@ namespace com.dalrodor.gsmviewlog.tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += delegate
             {
-                if (queue.Count == 0)
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(open => open.Visible && open.Modal);
+                if (queue.Count == 0 || form == null)
                     return;
-                Form form = Application.OpenForms.Cast<Form>().Last(open => open.Visible);
                 titles.Add(form.Text);
                 Action<Form> step = queue.Dequeue();
                 form.BeginInvoke(new MethodInvoker(() => step(form)));

@@ -36,6 +36,20 @@ namespace com.dalrodor.gsmviewlog.tests
         }
 
         [Fact]
+        public void DownloadThatFailsSaysSo()
+        {
+            string gsm = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".gsm");
+            using (DeviceStandIn device = new DeviceStandIn())
+            WithForm(form =>
+            {
+                File.Delete(device.StateFile);
+                var titles = Drive(() => Call(form, "btnDownloadlog_Click"), dialog => { dialog.Controls.OfType<ComboBox>().First(box => box.Text == "").Text = gsm; Press(dialog, "Save"); }, message => message.Close());
+                Assert.Equal(new[] { "Save GSM File", "Error" }, titles);
+                Assert.False(File.Exists(gsm));
+            });
+        }
+
+        [Fact]
         public void AFileThatIsNotALogIsRefused()
         {
             string file = Path.GetTempFileName();
@@ -59,6 +73,25 @@ namespace com.dalrodor.gsmviewlog.tests
                 Assert.Empty(gsm.GetLogs());
                 system.Disconnect();
             }
+        }
+
+        [Fact]
+        public void ClearMemoryLeavesTheWindowAnsweringUntilTheDeviceIsClear()
+        {
+            using (DeviceStandIn device = new DeviceStandIn())
+            WithForm(form =>
+            {
+                bool waiting = false;
+                var titles = Drive(() =>
+                {
+                    Call(form, "btnClearMemory_Click");
+                    waiting = Application.OpenForms.OfType<AlertForm>().Any(alert => alert.Visible);
+                    WaitFor(() => !Application.OpenForms.OfType<AlertForm>().Any(alert => alert.Visible));
+                }, question => Press(question, "Yes"), message => message.Close());
+                Assert.True(waiting);
+                Assert.Equal(new[] { "Clear Memory", "Memory Cleared" }, titles);
+                Assert.DoesNotContain(File.ReadAllLines(device.StateFile), line => line.StartsWith("LOG="));
+            });
         }
     }
 }
