@@ -23,7 +23,7 @@ namespace com.dalrodor.gsmviewlog
             this.btnHelp = new DevComponents.DotNetBar.ButtonItem();
             this.ribbonControl1 = new DevComponents.DotNetBar.RibbonControl();
             this.deviceRibbonPanel = new DevComponents.DotNetBar.RibbonPanel();
-            this.lblSignalStrangth = new DevComponents.DotNetBar.LabelX();
+            this.lblSignalStrength = new DevComponents.DotNetBar.LabelX();
             this.goOfflineRibbonBar = new DevComponents.DotNetBar.RibbonBar();
             this.btnViewLogs = new DevComponents.DotNetBar.ButtonItem();
             this.btnPDFReports = new DevComponents.DotNetBar.ButtonItem();
@@ -136,7 +136,7 @@ namespace com.dalrodor.gsmviewlog
             // deviceRibbonPanel
             // 
             this.deviceRibbonPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.deviceRibbonPanel.Controls.Add(this.lblSignalStrangth);
+            this.deviceRibbonPanel.Controls.Add(this.lblSignalStrength);
             this.deviceRibbonPanel.Controls.Add(this.btnSetMEI);
             this.deviceRibbonPanel.Controls.Add(this.goOfflineRibbonBar);
             this.deviceRibbonPanel.Controls.Add(this.signalStrength);
@@ -156,17 +156,17 @@ namespace com.dalrodor.gsmviewlog
             this.deviceRibbonPanel.TabIndex = 3;
             this.deviceRibbonPanel.Visible = true;
             // 
-            // lblSignalStrangth
+            // lblSignalStrength
             // 
-            this.lblSignalStrangth.BackColor = System.Drawing.Color.Transparent;
-            this.lblSignalStrangth.BackgroundStyle.Class = "";
-            this.lblSignalStrangth.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lblSignalStrangth.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSignalStrangth.Location = new System.Drawing.Point(851, 27);
-            this.lblSignalStrangth.Name = "lblSignalStrangth";
-            this.lblSignalStrangth.Size = new System.Drawing.Size(75, 23);
-            this.lblSignalStrangth.TabIndex = 23;
-            this.lblSignalStrangth.Text = "00.00 %";
+            this.lblSignalStrength.BackColor = System.Drawing.Color.Transparent;
+            this.lblSignalStrength.BackgroundStyle.Class = "";
+            this.lblSignalStrength.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblSignalStrength.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSignalStrength.Location = new System.Drawing.Point(851, 27);
+            this.lblSignalStrength.Name = "lblSignalStrength";
+            this.lblSignalStrength.Size = new System.Drawing.Size(75, 23);
+            this.lblSignalStrength.TabIndex = 23;
+            this.lblSignalStrength.Text = "00.00 %";
             // 
             // goOfflineRibbonBar
             // 
@@ -734,7 +734,7 @@ namespace com.dalrodor.gsmviewlog
         private DevComponents.DotNetBar.RibbonBar goOfflineRibbonBar;
         private DevComponents.DotNetBar.ButtonItem btnViewLogs;
         private DevComponents.DotNetBar.ButtonItem btnPDFReports;
-        private DevComponents.DotNetBar.LabelX lblSignalStrangth;
+        private DevComponents.DotNetBar.LabelX lblSignalStrength;
         private WindowWidgets.SignalStrength signalStrength;
         public System.Windows.Forms.Panel leftPanel;
         public System.Windows.Forms.Panel centrePanel;

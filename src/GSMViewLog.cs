@@ -82,7 +82,7 @@ namespace com.dalrodor.gsmviewlog
             if ((objSignalStrengthThread != null) && objSignalStrengthThread.IsAlive())
                 objSignalStrengthThread.Shutdown();
             objSignalStrengthThread = null;
-            lblSignalStrangth.Text = "00.00 %";
+            lblSignalStrength.Text = "00.00 %";
             if (objGSMSystem != null)
             {
                 objGSMSystem.Disconnect();
@@ -248,7 +248,7 @@ namespace com.dalrodor.gsmviewlog
                 short sStatus = -1;
                 
                 
-                objGSMDevice.SetClearMemmory();
+                objGSMDevice.SetClearMemory();
                 while (sStatus != 0)
                 {
                     // Waits without blocking the UI thread, so the window responds during the
@@ -285,12 +285,12 @@ namespace com.dalrodor.gsmviewlog
             try
             {
                 
-                int strength = objGSMDevice.SinglnalStrength;
+                int strength = objGSMDevice.SignalStrength;
                 signalStrength.Value = (float)strength;
               this.BeginInvoke(new MethodInvoker(delegate()
               {
                 double  percentGoodSignal1 = Convert.ToDouble(strength) / 100;
-                lblSignalStrangth.Text = (percentGoodSignal1) + " %";
+                lblSignalStrength.Text = (percentGoodSignal1) + " %";
                 // Appends one line per reading, with millisecond timestamps, to
                 // signalStrength.log.
                 GSMLogger.WriteMsg("signalStrength.log", DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss:fff") +

@@ -18,7 +18,7 @@ namespace com.dalrodor.gsmviewlog.tests
                 Assert.Equal("BS200-004512", Field<LabelX>(form.leftPanel.Controls[0], "lblSerialNumber").Text);
                 Assert.Equal("Disconnect", Field<ButtonItem>(form, "btnConnect").Text);
                 Assert.True(Field<ButtonItem>(form, "btnDownloadlog").Enabled);
-                LabelX label = Field<LabelX>(form, "lblSignalStrangth");
+                LabelX label = Field<LabelX>(form, "lblSignalStrength");
                 WaitFor(() => label.Text == "54.32 %");
                 File.WriteAllText(device.StateFile, File.ReadAllText(device.StateFile).Replace("SIGNAL=5432", "SIGNAL=7000"));
                 WaitFor(() => label.Text == "70 %");

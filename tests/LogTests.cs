@@ -68,7 +68,7 @@ namespace com.dalrodor.gsmviewlog.tests
                 Assert.True(system.Connect());
                 GSMDevice gsm = system.GetGSMDevice();
                 Assert.Equal(7, gsm.GetMemoryStatus());
-                gsm.SetClearMemmory();
+                gsm.SetClearMemory();
                 Assert.Equal(0, gsm.GetMemoryStatus());
                 Assert.Empty(gsm.GetLogs());
                 system.Disconnect();

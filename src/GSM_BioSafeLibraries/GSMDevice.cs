@@ -28,7 +28,7 @@ namespace com.dalrodor.GSM_BioSafeLibraries
         }
 
         /// <summary>The last signal strength read, 0 to 10000.</summary>
-        public int SinglnalStrength { get; private set; }
+        public int SignalStrength { get; private set; }
 
         public bool IsConnected()
         {
@@ -72,14 +72,14 @@ namespace com.dalrodor.GSM_BioSafeLibraries
             Request("SET MEI", new[] { string.Join("|", mei.getModel(), mei.getSerialNumber(), mei.getFirmware(), mei.getMemory()) });
         }
 
-        /// <summary>Reads the signal strength into SinglnalStrength.</summary>
+        /// <summary>Reads the signal strength into SignalStrength.</summary>
         public void ReadSignalStrength()
         {
-            SinglnalStrength = int.Parse(Request("GET SIGNAL")[0]);
+            SignalStrength = int.Parse(Request("GET SIGNAL")[0]);
         }
 
         /// <summary>Starts clearing the event log; GetMemoryStatus tells when it is done.</summary>
-        public void SetClearMemmory()
+        public void SetClearMemory()
         {
             Request("CLEAR");
         }
