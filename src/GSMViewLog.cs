@@ -56,9 +56,9 @@ namespace com.dalrodor.gsmviewlog
           {
             leftPanel.Controls.Clear();
             centrePanel.Controls.Clear();
-            bool objPortOpen = objGSMSystem.Connect();
+            bool portOpen = objGSMSystem.Connect();
             objGSMLogs = new GSMLogReadWrite();
-            if (objPortOpen)
+            if (portOpen)
             {
                 objGSMDevice = objGSMSystem.GetGSMDevice();
                 objDeviceInformation = new DeviceInformation();
@@ -286,15 +286,15 @@ namespace com.dalrodor.gsmviewlog
             {
                 
                 int strength = objGSMDevice.SignalStrength;
-                signalStrength.Value = (float)strength;
+                signalStrength.Value = strength;
               this.BeginInvoke(new MethodInvoker(delegate()
               {
-                double  percentGoodSignal1 = Convert.ToDouble(strength) / 100;
-                lblSignalStrength.Text = (percentGoodSignal1) + " %";
+                double percentGoodSignal = Convert.ToDouble(strength) / 100;
+                lblSignalStrength.Text = percentGoodSignal + " %";
                 // Appends one line per reading, with millisecond timestamps, to
                 // signalStrength.log.
                 GSMLogger.WriteMsg("signalStrength.log", DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss:fff") +
-                " : Signal Strength : " + strength + " : " + percentGoodSignal1 + " %" );
+                " : Signal Strength : " + strength + " : " + percentGoodSignal + " %" );
 
               }));
             }
@@ -434,7 +434,7 @@ namespace com.dalrodor.gsmviewlog
             // The help file is looked for next to the executable and opened through its shell
             // association.
             if (File.Exists(Application.StartupPath + "\\GSMViewLog.chm"))
-                System.Diagnostics.Process.Start((Application.StartupPath + "\\GSMViewLog.chm"));
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\GSMViewLog.chm");
             else
                 MessageBox.Show("Help file not found.", "GSMViewLog Help", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
