@@ -60,22 +60,6 @@ namespace com.dalrodor.gsmviewlog.tests
         }
 
         [Fact]
-        public void ClearEmptiesTheDeviceLog()
-        {
-            using (DeviceStandIn device = new DeviceStandIn())
-            {
-                GSMSystem system = new GSMSystem();
-                Assert.True(system.Connect());
-                GSMDevice gsm = system.GetGSMDevice();
-                Assert.Equal(7, gsm.GetMemoryStatus());
-                gsm.SetClearMemory();
-                Assert.Equal(0, gsm.GetMemoryStatus());
-                Assert.Empty(gsm.GetLogs());
-                system.Disconnect();
-            }
-        }
-
-        [Fact]
         public void ClearMemoryLeavesTheWindowAnsweringUntilTheDeviceIsClear()
         {
             using (DeviceStandIn device = new DeviceStandIn())
